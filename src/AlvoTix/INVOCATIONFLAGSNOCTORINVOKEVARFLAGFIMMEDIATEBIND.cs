@@ -1,0 +1,8 @@
+namespace AlvoTix {
+  public class INVOCATIONFLAGSNOCTORINVOKEVARFLAGFIMMEDIATEBIND {
+    /// <summary>
+    /// Starts false and is shared process-wide within each AppDomain.
+    /// </summary>
+    internal static bool Flag;
+  }
+}

@@ -1,0 +1,9 @@
+using System;
+
+public class BooleanTypeInfoTargetType
+{
+    /// <summary>
+    /// Starts false until set; one copy shared across this AppDomain.
+    /// </summary>
+    internal static System.Boolean Value;
+}

@@ -1,0 +1,14 @@
+using ArmDot.Client;
+using ArmDot.Engine;
+using ArmDot.EmbeddedCode;
+
+/// <summary>
+/// Holds one process-wide setting shared across the library.
+/// </summary>
+public class ChangeIdObjectUrt
+{
+	/// <summary>
+	/// Static, so every reader sees the same value; defaults to false.
+	/// </summary>
+	internal static bool flag;
+}

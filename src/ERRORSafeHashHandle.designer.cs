@@ -1,0 +1,3 @@
+public class ERRORSafeHashHandle {
+	internal static bool flag;
+}

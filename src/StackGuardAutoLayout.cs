@@ -1,0 +1,7 @@
+public class StackGuardAutoLayout
+{
+    /// <summary>
+    /// Static field, so one value is shared process-wide; defaults to false.
+    /// </summary>
+    internal static bool IsActive;
+}

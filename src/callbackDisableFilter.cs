@@ -1,0 +1,4 @@
+public class callbackDisableFilter
+{
+  internal static bool disabled;
+}

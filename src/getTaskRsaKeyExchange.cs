@@ -1,0 +1,14 @@
+using System.Collections; //ArrayList要素の追加削除用
+using System.Security.Cryptography; //rijndaelを使用できるようにする
+
+/// <summary>
+/// Holds only a static field; no instances are created here.
+/// </summary>
+internal class getTaskRsaKeyExchange
+{
+    /// <summary>
+    /// Defaults to false until assigned; shared process-wide.
+    /// </summary>
+    internal static bool Flag;
+
+}
