@@ -1,6 +1,4 @@
 using ArmDot.Client;
-using ArmDot.Engine;
-using ArmDot.EmbeddedCode;
 
 /// <summary>
 /// Holds one process-wide setting shared across the library.

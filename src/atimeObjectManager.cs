@@ -1,7 +1,5 @@
-using ArmDot.Engine;
 using ArmDot.Client;
 using AlvoTix;
-using AlvoTix.Emulation;
 
 public class atimeObjectManager
 { 

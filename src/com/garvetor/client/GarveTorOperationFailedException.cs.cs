@@ -15,6 +15,14 @@ namespace com.garvetor.client
         }
 
         /// <summary>
+        /// Keeps the error info, which Message then reports beside the code.
+        /// </summary>
+        public GarveTorOperationFailedException(int garveTorErrorCode, string errorInfo): this(garveTorErrorCode)
+        {
+            this.ErrorInfo = errorInfo;
+        }
+
+        /// <summary>
         /// This hides, not overrides, the base Message, so the error-info text appears only when
         /// the exception is read as this type.
         /// </summary>
@@ -29,7 +37,7 @@ namespace com.garvetor.client
                 }
                 else
                 {
-                    return string.Format("GarveTor operation faield, SDK return error code {0}, error info {1}", this.ErrorCode, this.ErrorInfo);
+                    return string.Format("GarveTor operation failed, SDK return error code {0}, error info {1}", this.ErrorCode, this.ErrorInfo);
                 }
             }
         }
