@@ -1,5 +1,4 @@
 using System;
-using com.garvetor.client;
 
 namespace com.garvetor.client.example
 {

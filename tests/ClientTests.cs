@@ -1,5 +1,4 @@
 using System;
-using com.garvetor.client;
 using Xunit;
 
 namespace com.garvetor.client.tests
