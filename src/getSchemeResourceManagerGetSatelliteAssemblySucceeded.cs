@@ -1,9 +1,5 @@
 using System.Resources;
 
-// =================================================================
-// declarations
-// =================================================================
-
 internal class getSchemeResourceManagerGetSatelliteAssemblySucceeded {
     /// <summary>
     /// Static and unsynchronized, so every thread shares one unguarded value; defaults to false.
