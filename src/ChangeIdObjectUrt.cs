@@ -1,5 +1,3 @@
-using ArmDot.Client;
-
 /// <summary>
 /// Holds one process-wide setting shared across the library.
 /// </summary>

@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 /// <summary>
 /// Holds only a process-wide flag; no instance state is kept.
 /// </summary>

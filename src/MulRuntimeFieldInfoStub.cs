@@ -1,5 +1,3 @@
-using System.Runtime.CompilerServices;
-
 /// <summary>
 /// Holds no instance state; only exists to carry the static flag.
 /// </summary>

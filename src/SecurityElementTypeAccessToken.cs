@@ -1,5 +1,3 @@
-using System.Resources;
-
 public class SecurityElementTypeAccessToken
 {
 	/// <summary>

@@ -1,6 +1,3 @@
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
-
 /// <summary>
 /// Holds one process-wide setting; no instances carry state.
 /// </summary>

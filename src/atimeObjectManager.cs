@@ -1,6 +1,3 @@
-using ArmDot.Client;
-using AlvoTix;
-
 public class atimeObjectManager
 { 
     /// <summary>

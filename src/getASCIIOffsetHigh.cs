@@ -1,8 +1,3 @@
-using System;
-using ASCIIString = System.String;
-using unchar = System.Byte;
-using unsigned = System.UInt32;
-
 public class getASCIIOffsetHigh
 {
     /// <summary>

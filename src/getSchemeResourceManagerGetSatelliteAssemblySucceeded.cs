@@ -1,5 +1,3 @@
-using System.Resources;
-
 internal class getSchemeResourceManagerGetSatelliteAssemblySucceeded {
     /// <summary>
     /// Static and unsynchronized, so every thread shares one unguarded value; defaults to false.

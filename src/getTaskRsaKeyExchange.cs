@@ -1,6 +1,3 @@
-using System.Collections; //ArrayList要素の追加削除用
-using System.Security.Cryptography; //rijndaelを使用できるようにする
-
 /// <summary>
 /// Holds only a static field; no instances are created here.
 /// </summary>
